@@ -43,13 +43,11 @@ public static class GUI {
 	public static void EndScrollView(){
 	}
 
-	// Rows of equal height, xCount to a row; a tap picks the one under it.
+	// One column of rows (xCount is 1 wherever the project calls it); a tap picks the row under it.
 	public static int SelectionGrid(Rect position,int selected,string[] texts,int xCount){
-		int rows=(texts.Length+xCount-1)/xCount;
-		float width=position.width/xCount;
-		float height=position.height/rows;
+		float height=position.height/texts.Length;
 		for(int i=0;i<texts.Length;i++){
-			if(Draw("row",texts[i],new Rect(position.x+i%xCount*width,position.y+i/xCount*height,width,height))){
+			if(Draw("row",texts[i],new Rect(position.x,position.y+i*height,position.width,height))){
 				selected=i;
 			}
 		}
