@@ -2,7 +2,9 @@
 // runs them frame by frame, 1/60 s a frame.
 using System;
 using System.Collections.Generic;
+using System.Diagnostics;
 using System.Reflection;
+using System.Threading;
 
 namespace UnityEngine {
 
@@ -15,6 +17,7 @@ public static class Player {
 	static string loadName;
 	static Action loadScene;
 	static bool loading;
+	static Stopwatch clock=Stopwatch.StartNew();
 
 	struct Pending {
 		public MonoBehaviour behaviour;
@@ -42,7 +45,8 @@ public static class Player {
 	}
 
 	// One frame: a pending load, Awake once on each new behaviour, Update, the due Invokes,
-	// then one OnGUI pass, and the clock moves on.
+	// then one OnGUI pass, and the clock moves on. As in Unity's player, a frame takes at least
+	// 1/targetFrameRate s of real time.
 	public static void Frame(){
 		if(loading){
 			// The old scene goes with every pending Invoke of its behaviours.
@@ -86,6 +90,13 @@ public static class Player {
 		}
 		GUI.tap=null;
 		frames++;
+		if(Application.targetFrameRate>0){
+			double left=1000.0/Application.targetFrameRate-clock.Elapsed.TotalMilliseconds;
+			if(left>0){
+				Thread.Sleep(TimeSpan.FromMilliseconds(left));
+			}
+		}
+		clock.Restart();
 	}
 
 	// Calls the named method, private ones too. An exception is printed and the loop goes on.

@@ -156,7 +156,7 @@ public static class Time {
 public static class Application {
 	public static int targetFrameRate;
 	public static int loadedLevel;
-	static string dataPath=Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData),"Piano");
+	static string dataPath=Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData,Environment.SpecialFolderOption.Create),"Piano");
 
 	// The folder Piano under the user's local application data, made when missing; a test sets its own.
 	public static string persistentDataPath{

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Runtime.Serialization.Formatters.Binary;
-using System.Threading;
 using UnityEngine;
 using Xunit;
 
@@ -228,7 +227,6 @@ public class PianoTests:IDisposable {
 	[Fact]
 	public void YesDeletesThePickedRecordingOnly(){
 		Record("A","down C4","up C4");
-		Thread.Sleep(20);
 		Record("B","down D4","up D4");
 		Assert.Contains("[B] [A]",Run("tap deleteStyle"));
 		Assert.Contains("\"Do you really want to delete this file?\" yesStyle noStyle",Run("tap A"));
