@@ -181,18 +181,38 @@ public static class Application {
 	}
 }
 
-// Kept in memory.
+// Kept from one run to the next in the file PlayerPrefs in Application.persistentDataPath,
+// one "key value" a line; the name has no .dat, so the Play and Delete lists never show it.
 public static class PlayerPrefs {
-	static Dictionary<string,int> ints=new Dictionary<string,int>();
+	static string file{
+		get{return Path.Combine(Application.persistentDataPath,"PlayerPrefs");}
+	}
+
+	static Dictionary<string,int> Read(){
+		Dictionary<string,int> ints=new Dictionary<string,int>();
+		if(File.Exists(file)){
+			foreach(string line in File.ReadAllLines(file)){
+				int space=line.LastIndexOf(' ');
+				ints[line.Substring(0,space)]=int.Parse(line.Substring(space+1));
+			}
+		}
+		return ints;
+	}
 
 	public static int GetInt(string key){
 		int value;
-		ints.TryGetValue(key,out value);
+		Read().TryGetValue(key,out value);
 		return value;
 	}
 
 	public static void SetInt(string key,int value){
+		Dictionary<string,int> ints=Read();
 		ints[key]=value;
+		List<string> lines=new List<string>();
+		foreach(KeyValuePair<string,int> i in ints){
+			lines.Add(i.Key+" "+i.Value);
+		}
+		File.WriteAllLines(file,lines);
 	}
 }
 

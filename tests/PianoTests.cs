@@ -5,7 +5,7 @@ using System.Runtime.Serialization.Formatters.Binary;
 using UnityEngine;
 using Xunit;
 
-// The loop, Time, PlayerPrefs and Piano's queues are static.
+// The loop, Time, the data folder and Piano's queues are static.
 [assembly: CollectionBehavior(DisableTestParallelization=true)]
 
 // Drives src/Piano.cs through the example's scene and the stand-in's loop, by the example's commands.
