@@ -369,7 +369,6 @@ private bool isKeyboard1;
 private string[] filename;
 private string[] filenames;
 private string[] filePaths;
-private string[] filePathsDrag;
 private int selectionGridInt = -1;
 private Vector2 scrollPos = Vector2.zero;
 private Rect gridRect;
@@ -469,11 +468,11 @@ void Update(){
 	tq.Enqueue(ttemp);
 
 	// Whole-second counter for the on-screen clock. It adds 1 each time more than a second of
-	// frame time has built up, e.g. 0.6 + 0.5 = 1.1, which adds 1 and resets to 0.
+	// frame time has built up, e.g. 0.6 + 0.5 = 1.1, which adds 1 and keeps 0.1.
 	timer+= Time.deltaTime;
 	if(timer>1){
 		displayTime++;
-		timer = 0f;
+		timer -= 1f;
 	}
 
 	}
@@ -503,7 +502,7 @@ panel.GetComponent<UIPanel>().clipRange=new Vector4(0f,0f,0f,0f);
 	timer+= Time.deltaTime;
 	if(timer>1){
 		displayTime++;
-		timer = 0f;
+		timer -= 1f;
 	}
 
 	}
@@ -1002,10 +1001,8 @@ isMoreGames=false;
 						// The key-event file is removed by name.
 						File.Delete (Application.persistentDataPath + "/" + filePaths[selectionGridInt]+".dat");
 
-						// The scroll file is picked by position in its own creation-time listing.
-						// This relies on Drag/ sorting in the same order as the main folder.
-						filePathsDrag = Directory.GetFiles (Application.persistentDataPath + "/Drag/", "*.dat").OrderByDescending(d => new FileInfo(d).CreationTime).ToArray<string>();
-						File.Delete (filePathsDrag[selectionGridInt]);
+						// The scroll file is removed by name too.
+						File.Delete (Application.persistentDataPath + "/Drag/" + filePaths[selectionGridInt]+"Drag.dat");
 						GoogleMobileAd.StartInterstitialAd();
 
 						isDelete = false;

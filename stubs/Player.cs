@@ -93,7 +93,8 @@ public static class Player {
 		if(Application.targetFrameRate>0){
 			double left=1000.0/Application.targetFrameRate-clock.Elapsed.TotalMilliseconds;
 			if(left>0){
-				Thread.Sleep(TimeSpan.FromMilliseconds(left));
+				// Whole milliseconds, rounded up, so a frame is never short.
+				Thread.Sleep((int)Math.Ceiling(left));
 			}
 		}
 		clock.Restart();

@@ -231,6 +231,8 @@ public class PianoTests:IDisposable {
 		Assert.Contains("[B] [A]",Run("tap deleteStyle"));
 		Assert.Contains("\"Do you really want to delete this file?\" yesStyle noStyle",Run("tap A"));
 		Printed();
+		// A scroll file with no key-event file beside it.
+		File.WriteAllText(data+"/Drag/OldDrag.dat","");
 		Run("tap yesStyle");
 		Assert.False(File.Exists(data+"/A.dat"));
 		Assert.False(File.Exists(data+"/Drag/ADrag.dat"));
