@@ -311,21 +311,21 @@ string str;
 /// One recorded key event: delT is seconds since recording started, and key is the name of the
 /// handler method, which LoadRecording later calls by name through Invoke.
 /// </summary>
-struct ok{
-float okdelT;
-string okkey;
-public float delT{get{return okdelT;} set{okdelT=value;}}
-public string key{get{return okkey;} set{okkey=value;}}
+struct KeyEvent{
+float eventDelT;
+string eventKey;
+public float delT{get{return eventDelT;} set{eventDelT=value;}}
+public string key{get{return eventKey;} set{eventKey=value;}}
 }
 /// <summary>
 /// Scratch event that every key handler fills in before enqueueing it. The struct is copied into
 /// the queue, so reusing it is fine.
 /// </summary>
-ok lok;
+KeyEvent lok;
 /// <summary>
 /// Shared scratch value for moving events between the queues and the save data.
 /// </summary>
-static ok temp;
+static KeyEvent temp;
 
 bool inPlayMode;
 bool rec;
@@ -338,12 +338,12 @@ bool emptyDelete;
 /// <summary>
 /// One scroll sample: the panel's x position, captured once per frame while recording.
 /// </summary>
-struct tok{
-float tokx;
-public float x{get{return tokx;} set{tokx=value;}}
+struct DragSample{
+float sampleX;
+public float x{get{return sampleX;} set{sampleX=value;}}
 }
-tok ltok;
-static tok ttemp;
+DragSample ltok;
+static DragSample ttemp;
 
 /// <summary>
 /// Value of realtimeSinceStartup when recording started; every event's delT is measured from it.
@@ -482,7 +482,7 @@ void Update(){
 	// for keys.
 	if(inPlayMode){
 	if(tclone.Count>0){
-	ttemp=(tok)tclone.Dequeue();
+	ttemp=(DragSample)tclone.Dequeue();
 	// End of the scroll track: return the keyboard to its start, leave play mode and show an
 	// interstitial.
 	if(ttemp.x==-9999f){
@@ -542,7 +542,7 @@ private void SaveRecording(){
 	// The bound is q.Count, which stays fixed because only clone is dequeued here.
 	for (int i = 0; i < q.Count; i++) {
 		
-		temp = (ok)clone.Dequeue();
+		temp = (KeyEvent)clone.Dequeue();
 		data.ltime.Add(temp.delT);
 		data.lkey.Add(temp.key);
 		}
@@ -569,7 +569,7 @@ private void SaveRecording(){
 	PlayerDataDrag datadragging=new PlayerDataDrag();
 	for (int i = 0; i < tq.Count; i++) {
 	
-	ttemp = (tok)tclone.Dequeue();
+	ttemp = (DragSample)tclone.Dequeue();
 	datadragging.lposx.Add(ttemp.x);
 	}
 	// End-of-scroll sentinel read by LoadRecording and Update. A real panel x of exactly -9999
