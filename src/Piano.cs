@@ -362,10 +362,10 @@ static Queue tclone=new Queue();
 float deltaTime = 0.0005f;
 private TouchScreenKeyboard keyboard;
 private string keyboardInput = string.Empty;
-private bool isKeyboardOpen;
-private bool keyboardTemp;
+private bool openKeyboard;
+private bool isNaming;
 private bool isDisplayRecording;
-private bool isKeyboard1;
+private bool isKeyboardShown;
 private string[] filename;
 private string[] filenames;
 private string[] filePaths;
@@ -410,7 +410,7 @@ playTime=false;
 displayTime=0f;
 timer=0f;
 recordTime=0;
-isKeyboard1=false;
+isKeyboardShown=false;
 isListOpen=false;
 	//Set the max targeted frame rate.
 	Application.targetFrameRate=60;
@@ -434,10 +434,10 @@ isListOpen=false;
 	selectionGridInt = -1;
 
 	//Keyboard is not open yet.
-	keyboardTemp = false;
+	isNaming = false;
 
-	//Set isKeyboardOpen to false.
-	isKeyboardOpen = false;
+	//Set openKeyboard to false.
+	openKeyboard = false;
 
 	//Clear the queue.
 	clone.Clear();
@@ -561,9 +561,9 @@ private void SaveRecording(){
 	
 	// The scroll files live in their own folder so the "*.dat" listing of the main folder, used
 	// for Play and Delete, shows only key-event files.
-	DirectoryInfo astroDir = new DirectoryInfo(Application.persistentDataPath + "/Drag");
-	if (!astroDir.Exists) {
-	    astroDir.Create();
+	DirectoryInfo dragDir = new DirectoryInfo(Application.persistentDataPath + "/Drag");
+	if (!dragDir.Exists) {
+	    dragDir.Create();
 	}
 	FileStream filedragging=File.Create(Application.persistentDataPath + "/Drag/" + keyboardInput + "Drag.dat");
 	PlayerDataDrag datadragging=new PlayerDataDrag();
@@ -701,7 +701,7 @@ void OnGUI(){
 	if (rec) {
 		// Stopping a recording snaps the keyboard back to x = 0, the position playback also starts
 		// from. The name prompt opens only if at least one key event was captured.
-		if (GUI.Button (new Rect (Screen.width * 0.05f, Screen.height * 0.3f, Screen.width * 0.1f, Screen.height * 0.15f), string.Empty, recOnStyle) && !isDelete && !isDisplayRecording && !inPlayMode && !isKeyboard1) {
+		if (GUI.Button (new Rect (Screen.width * 0.05f, Screen.height * 0.3f, Screen.width * 0.1f, Screen.height * 0.15f), string.Empty, recOnStyle) && !isDelete && !isDisplayRecording && !inPlayMode && !isKeyboardShown) {
 			panel.transform.position=new Vector3(0f,0f,0f);
 			panel.GetComponent<UIPanel>().clipRange=new Vector4(0f,0f,0f,0f);
 			
@@ -713,7 +713,7 @@ void OnGUI(){
 			recTime=false;
 			
 			if (q.Count > 0) {
-				isKeyboardOpen = true;
+				openKeyboard = true;
 			} else {
 				emptyRec=true;
 			}
@@ -722,7 +722,7 @@ void OnGUI(){
 	} else {
 		// Starting a recording clears both buffers and both working copies so that nothing from an
 		// earlier take or load leaks in.
-		if (GUI.Button (new Rect (Screen.width * 0.05f, Screen.height * 0.3f, Screen.width * 0.1f, Screen.height * 0.15f), string.Empty, recOffStyle) && !isDelete && !inPlayMode && !isDisplayRecording && !isKeyboard1) {
+		if (GUI.Button (new Rect (Screen.width * 0.05f, Screen.height * 0.3f, Screen.width * 0.1f, Screen.height * 0.15f), string.Empty, recOffStyle) && !isDelete && !inPlayMode && !isDisplayRecording && !isKeyboardShown) {
 			isListOpen=false;
 			
 			isDelete = false;
@@ -750,19 +750,19 @@ void OnGUI(){
 	}
 //Rec part over here.
 
-if(isKeyboardOpen){
-			isKeyboard1=true;	
+if(openKeyboard){
+			isKeyboardShown=true;	
 				// The default name comes from a persistent counter that rises each time the prompt
 				// opens, including after Rename, so the numbers can skip.
 				PlayerPrefs.SetInt("recCounter",PlayerPrefs.GetInt("recCounter")+1);
 				keyboardInput = "Recording " + PlayerPrefs.GetInt("recCounter");
 				keyboard = TouchScreenKeyboard.Open (keyboardInput);
-				isKeyboardOpen = false;
-				keyboardTemp = true;
+				openKeyboard = false;
+				isNaming = true;
 		}
 //Keyboard open part over here.
 
-if (keyboardTemp) {
+if (isNaming) {
 			// Cancelling throws the take away: both buffers and their copies are emptied and
 			// nothing is written.
 			if (keyboard.wasCanceled) {
@@ -771,24 +771,24 @@ if (keyboardTemp) {
 
 				clone.Clear();
 				tclone.Clear();
-				isKeyboard1=false;
-				keyboardTemp = false;
+				isKeyboardShown=false;
+				isNaming = false;
 				GoogleMobileAd.StartInterstitialAd();
 			}
 		}//Keyboard canceled.
 
 		// keyboard.done stays true on later frames, so this block runs every OnGUI pass until
-		// keyboardTemp is cleared. That is how the same-name dialog stays on screen.
-		if (keyboardTemp && keyboard.done ) {
-			isKeyboard1=false;
+		// isNaming is cleared. That is how the same-name dialog stays on screen.
+		if (isNaming && keyboard.done ) {
+			isKeyboardShown=false;
 			keyboardInput = keyboard.text;
 
 			
 			// A name with '/' reopens the prompt instead of saving, because the name is used as a
 			// path component.
 			if(keyboardInput.Contains("/")){
-			   keyboardTemp=false;
-			   isKeyboardOpen=true;
+			   isNaming=false;
+			   openKeyboard=true;
 			}
 			else{
 			// Name clash: the Replace and Rename choices are redrawn every pass while
@@ -810,7 +810,7 @@ if (keyboardTemp) {
 					isCredits=true;
 					isListOpen=false;
 					SaveRecording();
-					keyboardTemp = false;
+					isNaming = false;
 					GoogleMobileAd.StartInterstitialAd();
 				}
 
@@ -821,13 +821,13 @@ if (keyboardTemp) {
 					isExit=true;
 
 					isListOpen=false;
-					isKeyboardOpen = true;
-					keyboardTemp = false;
+					openKeyboard = true;
+					isNaming = false;
 				}
 			}
 			else{
 				SaveRecording();
-				keyboardTemp = false;
+				isNaming = false;
 				GoogleMobileAd.StartInterstitialAd();
 			}
 			}
@@ -844,7 +844,7 @@ if (keyboardTemp) {
 		
 		if (play) {
 		// Tapping the active Play button closes the list without loading anything.
-		if (GUI.Button (new Rect (Screen.width * 0.85f, Screen.height * 0.05f, Screen.width * 0.1f, Screen.height * 0.15f), string.Empty, playOnStyle) && !isDelete && !rec && !inPlayMode && !isKeyboard1) {
+		if (GUI.Button (new Rect (Screen.width * 0.85f, Screen.height * 0.05f, Screen.width * 0.1f, Screen.height * 0.15f), string.Empty, playOnStyle) && !isDelete && !rec && !inPlayMode && !isKeyboardShown) {
 
 
 				isListOpen=false;
@@ -866,7 +866,7 @@ if (keyboardTemp) {
 
 		}
 	} else {
-		if (GUI.Button (new Rect (Screen.width * 0.85f, Screen.height * 0.05f, Screen.width * 0.1f, Screen.height * 0.15f), string.Empty, playOffStyle) && !isDelete && !rec && !inPlayMode && !isKeyboard1) {
+		if (GUI.Button (new Rect (Screen.width * 0.85f, Screen.height * 0.05f, Screen.width * 0.1f, Screen.height * 0.15f), string.Empty, playOffStyle) && !isDelete && !rec && !inPlayMode && !isKeyboardShown) {
 		
 		isMoreGames=true;
 		isExit=true;
@@ -933,7 +933,7 @@ isListOpen=false;
 
 if (isDelete) {
 		// Tapping Delete again while the list is open closes it.
-		if (GUI.Button (new Rect (Screen.width * 0.05f, Screen.height * 0.05f, Screen.width * 0.1f, Screen.height * 0.15f), string.Empty, deleteStyle) && !isDisplayRecording && !rec && !inPlayMode && !isKeyboard1) {
+		if (GUI.Button (new Rect (Screen.width * 0.05f, Screen.height * 0.05f, Screen.width * 0.1f, Screen.height * 0.15f), string.Empty, deleteStyle) && !isDisplayRecording && !rec && !inPlayMode && !isKeyboardShown) {
 				isDisplayRecording = false;
 
 
@@ -945,7 +945,7 @@ if (isDelete) {
 				isMoreGames=true;
 		}
 	} else {
-		if (GUI.Button (new Rect (Screen.width * 0.05f, Screen.height * 0.05f, Screen.width * 0.1f, Screen.height * 0.15f), string.Empty, deleteStyle) && !isDisplayRecording && !rec && !inPlayMode && !isKeyboard1) {
+		if (GUI.Button (new Rect (Screen.width * 0.05f, Screen.height * 0.05f, Screen.width * 0.1f, Screen.height * 0.15f), string.Empty, deleteStyle) && !isDisplayRecording && !rec && !inPlayMode && !isKeyboardShown) {
 			isDisplayRecording = false;
 
 			isListOpen=true;
