@@ -415,10 +415,6 @@ isListOpen=false;
 	//Set the max targeted frame rate.
 	Application.targetFrameRate=60;
 
-	bool a = false;
-	bool b = false;
-	bool c = false;
-
 	//Set play mode to false.
 	inPlayMode = false;
 
@@ -624,8 +620,7 @@ private void LoadRecording(string s) {
 				} else {
 					// The entry before the sentinel is the last event's offset. Rounding it up
 					// gives whole seconds, e.g. 12.3 gives 13.
-					float tempdelT = (float) data.ltime[ii-1];
-					recordTime = (int) Math.Ceiling(tempdelT);
+					recordTime = (int) Math.Ceiling((float) data.ltime[ii-1]);
 					Debug.Log("" + recordTime);
 					break;
 				}
@@ -881,7 +876,7 @@ if (isNaming) {
 
 			// Newest first by creation time. Only the main folder is listed; scroll files sit in
 			// Drag/.
-			filePaths = Directory.GetFiles(Application.persistentDataPath + "/", "*.dat").OrderByDescending(d => new FileInfo(d).CreationTime).ToArray<string>();
+			filePaths = Directory.GetFiles(Application.persistentDataPath + "/", "*.dat").OrderByDescending(d => new FileInfo(d).CreationTime).ToArray();
 			if(filePaths.Length==0){
 					emptyPlay=true;
 					play=false;
@@ -891,7 +886,7 @@ if (isNaming) {
 			for (int i = 0; i < filePaths.Length; i++) {
 				// Bare names, without folder or extension, are shown in the list and passed back
 				// to LoadRecording.
-				filePaths[i] = Path.GetFileNameWithoutExtension(filePaths[i].ToString());
+				filePaths[i] = Path.GetFileNameWithoutExtension(filePaths[i]);
 			}
 		
 			isDisplayRecording = true;
@@ -962,7 +957,7 @@ if (isDelete) {
 	if (isDelete) {
 		// Re-listed on every OnGUI pass while delete mode is on. With no recordings, it shows the
 		// empty message instead.
-		filePaths = Directory.GetFiles(Application.persistentDataPath + "/", "*.dat").OrderByDescending(d => new FileInfo(d).CreationTime).ToArray<string>();
+		filePaths = Directory.GetFiles(Application.persistentDataPath + "/", "*.dat").OrderByDescending(d => new FileInfo(d).CreationTime).ToArray();
 		if(filePaths.Length==0){
 					emptyDelete=true;
 					isListOpen=false;
@@ -970,7 +965,7 @@ if (isDelete) {
 			}
 			else{
 		for (int i = 0; i < filePaths.Length; i++) {
-			filePaths[i]=Path.GetFileNameWithoutExtension(filePaths[i].ToString());
+			filePaths[i]=Path.GetFileNameWithoutExtension(filePaths[i]);
 		}
 
 		gridRect = new Rect (Screen.width * 0.025f, Screen.height * 0.2f, Screen.width * 0.15f,  (75 * filePaths.Length)) ;
@@ -1034,7 +1029,7 @@ isMoreGames=false;
 	    
 	    text =string.Format("{0:00}:{1:00}",(int)minutes,(int)seconds);
 
-	    GUI.Label(new Rect(Screen.width*0.4f, Screen.height*0.35f, Screen.width*0.125f, Screen.height*0.1f),string.Empty+text,timeTraveller);
+	    GUI.Label(new Rect(Screen.width*0.4f, Screen.height*0.35f, Screen.width*0.125f, Screen.height*0.1f),text,timeTraveller);
 	}
 
 	//Show Playing Time.
@@ -1044,7 +1039,7 @@ isMoreGames=false;
 
 		    text =string.Format("{0:00}:{1:00}",(int)minutes, (int)seconds);
 		    
-		    GUI.Label(new Rect(Screen.width*0.4f, Screen.height*0.35f, Screen.width*0.125f, Screen.height*0.1f),string.Empty+text,timeTraveller);
+		    GUI.Label(new Rect(Screen.width*0.4f, Screen.height*0.35f, Screen.width*0.125f, Screen.height*0.1f),text,timeTraveller);
 
 	}
 
