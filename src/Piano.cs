@@ -302,10 +302,7 @@ public AudioSource A7;
 public AudioSource A_7;
 public AudioSource B7;
 
-/// <summary>
-/// Holds the recording name while it is saved, loaded or deleted; it is joined straight into file
-/// paths under the persistent data folder.
-/// </summary>
+// Unused; the recording name is kept in keyboardInput.
 string str;
 /// <summary>
 /// One recorded key event: delT is seconds since recording started, and key is the name of the
@@ -507,7 +504,7 @@ panel.GetComponent<UIPanel>().clipRange=new Vector4(0f,0f,0f,0f);
 }
 
 /// <summary>
-/// Shows the preloaded ad. In the code shown, this never quits the application.
+/// Shows the preloaded ad. It does not quit the application.
 /// </summary>
 private void showAdAndExit(){
 StartApp.StartAppWrapper.showAd(true);
@@ -1024,7 +1021,7 @@ isMoreGames=false;
 	//Show Recording Time.
 	if (recTime) {
 	    // displayTime is in seconds; e.g. 125 shows as 02:05.
-	    float minutes = displayTime / 60; //Divide the guiTime by sixty to get the minutes.
+	    float minutes = displayTime / 60; //Divide displayTime by sixty to get the minutes.
 	    float seconds = displayTime % 60; //Use the remainder for the seconds.
 	    
 	    text =string.Format("{0:00}:{1:00}",(int)minutes,(int)seconds);
@@ -1034,7 +1031,7 @@ isMoreGames=false;
 
 	//Show Playing Time.
 	if(playTime){
-			float minutes = displayTime / 60; //Divide the guiTime by sixty to get the minutes.
+			float minutes = displayTime / 60; //Divide displayTime by sixty to get the minutes.
 		    float seconds = displayTime % 60; //Use the remainder for the seconds.
 
 		    text =string.Format("{0:00}:{1:00}",(int)minutes, (int)seconds);
